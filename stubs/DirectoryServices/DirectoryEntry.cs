@@ -4,7 +4,6 @@
 // at each bind and search and written at each CommitChanges and SetPassword.
 using System.Collections.Generic;
 using System.Configuration;
-using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
@@ -17,7 +16,7 @@ namespace System.DirectoryServices
         public DirectoryServicesCOMException(string message) : base(message) { }
     }
 
-    public class DirectoryEntry : IDisposable
+    public class DirectoryEntry
     {
         //As AD does for a new user: disabled, no password required, normal account
         private const int NewUserAccountControl = 0x222;
@@ -137,11 +136,6 @@ namespace System.DirectoryServices
         public void Close()
         {
             this.objProperties = null;
-        }
-
-        public void Dispose()
-        {
-            this.Close();
         }
 
         internal void Bind()
