@@ -152,10 +152,9 @@ namespace System.DirectoryServices
             }
             XElement objUser = objDoc.Root.Elements("entry").FirstOrDefault(e =>
                 string.Equals((string)e.Element("sAMAccountName"), strName, StringComparison.OrdinalIgnoreCase));
-            if (objUser == null || (string)objUser.Attribute("password") != this.strPassword)
-                throw new DirectoryServicesCOMException("The user name or password is incorrect.");
-            //A disabled account can't bind
-            if (objUser.Element("userAccountControl") != null && ((int)objUser.Element("userAccountControl") & 0x2) != 0)
+            //A disabled account can't bind either
+            if (objUser == null || (string)objUser.Attribute("password") != this.strPassword
+                || (((int?)objUser.Element("userAccountControl") ?? 0) & 0x2) != 0)
                 throw new DirectoryServicesCOMException("The user name or password is incorrect.");
             this.boolBound = true;
         }
