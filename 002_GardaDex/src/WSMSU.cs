@@ -108,10 +108,10 @@ namespace GardaDex
 
             try
             {
-                DirectoryEntry searcherEntry = new DirectoryEntry(null, path, strAdmPass);
+                using DirectoryEntry searcherEntry = new DirectoryEntry(null, path, strAdmPass);
                 object nativeObject = searcherEntry.NativeObject; //In order to invoke it first time to validate the credential.
 
-                DirectorySearcher searcher = new DirectorySearcher(searcherEntry);
+                using DirectorySearcher searcher = new DirectorySearcher(searcherEntry);
 
                 // Select the record given the Username
                 searcher.Filter = "(SAMAccountName=" + EscapeLdapFilterValue(Username) + ")";
@@ -121,7 +121,7 @@ namespace GardaDex
 
                 SearchResult result = searcher.FindOne();
                 string name = "";
-                DirectoryEntry item = result.GetDirectoryEntry();
+                using DirectoryEntry item = result.GetDirectoryEntry();
                 item.Properties["sAMAccountName"].Value = objUser.UserName;
 
                 if (objUser.Address != null && objUser.Address != "") 
@@ -283,10 +283,10 @@ namespace GardaDex
             string strUserName = "";
             string path = strLdapPath + adm.AdUser;
 
-            DirectoryEntry searcherEntry = new DirectoryEntry(null, path, strAdmPass);
+            using DirectoryEntry searcherEntry = new DirectoryEntry(null, path, strAdmPass);
             object nativeObject = searcherEntry.NativeObject; //In order to invoke it first time to validate the credential.
 
-            DirectorySearcher searcher = new DirectorySearcher(searcherEntry);
+            using DirectorySearcher searcher = new DirectorySearcher(searcherEntry);
 
             // Select the record given the Username
             searcher.Filter = "(SAMAccountName=" + EscapeLdapFilterValue(Username) + ")";
@@ -295,7 +295,7 @@ namespace GardaDex
             searcher.PropertiesToLoad.Add("cn");
 
             SearchResult result = searcher.FindOne();
-            DirectoryEntry item = result.GetDirectoryEntry();
+            using DirectoryEntry item = result.GetDirectoryEntry();
             if (item.Properties["sAMAccountName"].Value != null) objUser.UserName = item.Properties["sAMAccountName"].Value.ToString();
             if (item.Properties["streetAddress"].Value != null) objUser.Address = item.Properties["streetAddress"].Value.ToString();
             if (item.Properties["l"].Value != null) objUser.City = item.Properties["l"].Value.ToString();
@@ -370,11 +370,11 @@ namespace GardaDex
             String strUserName;
 
             // Create a Searcher
-            DirectoryEntry searcherEntry = new DirectoryEntry(null, path, pwd);
+            using DirectoryEntry searcherEntry = new DirectoryEntry(null, path, pwd);
             try
             {
                 object nativeObject = searcherEntry.NativeObject; //In order to invoke it first time to validate the credential.
-                DirectorySearcher searcher = new DirectorySearcher(searcherEntry);
+                using DirectorySearcher searcher = new DirectorySearcher(searcherEntry);
 
                 // Select the record given the Username
                 searcher.Filter = "(SAMAccountName=" + EscapeLdapFilterValue(username) + ")";
@@ -412,8 +412,8 @@ namespace GardaDex
             try
             {
                 string connectionPrefix = "LDAP://" + strInetOrgPerson;
-                DirectoryEntry dirEntry = new DirectoryEntry(connectionPrefix, strAdmUser, strAdmPass);
-                DirectoryEntry newUser = dirEntry.Children.Add("cn=" + userName, "user");
+                using DirectoryEntry dirEntry = new DirectoryEntry(connectionPrefix, strAdmUser, strAdmPass);
+                using DirectoryEntry newUser = dirEntry.Children.Add("cn=" + userName, "user");
                 newUser.Properties["sAMAccountName"].Value = userName;
                 newUser.CommitChanges();
 
@@ -544,8 +544,8 @@ namespace GardaDex
 
             try
             {
-                DirectoryEntry searcherEntry = new DirectoryEntry(null, path, strAdmPass);
-                DirectorySearcher searcher = new DirectorySearcher(searcherEntry);
+                using DirectoryEntry searcherEntry = new DirectoryEntry(null, path, strAdmPass);
+                using DirectorySearcher searcher = new DirectorySearcher(searcherEntry);
 
                 // Select the record given the Username
                 searcher.Filter = "(SAMAccountName=" + EscapeLdapFilterValue(Username) + ")";
@@ -553,7 +553,7 @@ namespace GardaDex
                 // Get port name from directory
                 searcher.PropertiesToLoad.Add("cn");
                 SearchResult result = searcher.FindOne();
-                DirectoryEntry item = result.GetDirectoryEntry();
+                using DirectoryEntry item = result.GetDirectoryEntry();
 
                 //SetPassword
                 item.Invoke("SetPassword", new object[] { newUserPassword });

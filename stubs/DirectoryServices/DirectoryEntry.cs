@@ -3,6 +3,7 @@
 // the domain's NetBIOS name and DN, and its entries (DN, attributes, password). The file is read
 // at each bind and search and written at each CommitChanges and SetPassword.
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Configuration;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -16,7 +17,7 @@ namespace System.DirectoryServices
         public DirectoryServicesCOMException(string message) : base(message) { }
     }
 
-    public class DirectoryEntry
+    public class DirectoryEntry : Component
     {
         //As AD does for a new user: disabled, no password required, normal account
         private const int NewUserAccountControl = 0x222;

@@ -2,13 +2,14 @@
 // DirectoryEntry.cs): filters of the form (attribute=value), with the LDAP escapes \XX read back.
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.ComponentModel;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
 namespace System.DirectoryServices
 {
-    public class DirectorySearcher
+    public class DirectorySearcher : Component
     {
         private readonly DirectoryEntry objRoot;
         private readonly StringCollection colPropertiesToLoad = new StringCollection();
