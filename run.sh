@@ -34,7 +34,7 @@ http {
 }
 CONF
 
-fastcgi-mono-server4 "/applications=/:$ROOT/001_AjaxWebPart4/src,/gardadex:$ROOT/002_GardaDex/src,/moodle:$ROOT/stubs/moodle" \
+fastcgi-mono-server4 "/applications=/:$ROOT/AjaxWebPart4,/gardadex:$ROOT/GardaDex,/moodle:$ROOT/stubs/moodle" \
     /socket=tcp:127.0.0.1:9000 > "$RUN/fastcgi.log" 2>&1 &
 FASTCGI=$!
 nginx -c "$RUN/nginx.conf" &

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Security.Tests
 {
-    // Part 002 as run.sh serves it: WSMSU called over SOAP, its proxy reaching the served Moodle
+    // GardaDex as run.sh serves it: WSMSU called over SOAP, its proxy reaching the served Moodle
     // stand-in, its directory calls reaching the directory stand-in's file. Each test starts on
     // fresh copies of both seeds, and reads back what the stand-ins' files then hold.
     public class GardaDexTests
@@ -52,7 +52,7 @@ namespace Security.Tests
         [Fact]
         public void UserAdm_ReturnsTheConfiguredAdministrator()
         {
-            XElement objSettings = XDocument.Load(Path.Combine(strRoot, "002_GardaDex", "src", "Web.config")).Root.Element("appSettings");
+            XElement objSettings = XDocument.Load(Path.Combine(strRoot, "GardaDex", "Web.config")).Root.Element("appSettings");
             Func<string, string> Configured = k => (string)objSettings.Elements("add").Single(a => (string)a.Attribute("key") == k).Attribute("value");
 
             Assert.Equal(new[] { Configured("AdUser"), Configured("AdPass"), Configured("LdapPath1"), Configured("LdapPath2"), Configured("MoodleUser"), Configured("MoodlePass") },

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Security.Tests
 {
-    // Part 001 as a browser uses it: the example page served by run.sh, its form posted back.
+    // The web part as a browser uses it: the example page served by run.sh, its form posted back.
     public class WebPartTests
     {
         private static readonly string strPageUrl = TestSettings.PageUrl;
