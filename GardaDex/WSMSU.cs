@@ -102,7 +102,6 @@ namespace GardaDex
             string strAdmPass = adm.AdPass;
             //Your Network domain
             string strLdapPath = adm.LdapPath1;
-            string portName = "";
             string strUserName = "";
             string path = strLdapPath + "\\" + strAdmUser;
 
@@ -116,11 +115,10 @@ namespace GardaDex
                 // Select the record given the Username
                 searcher.Filter = "(SAMAccountName=" + EscapeLdapFilterValue(Username) + ")";
 
-                // Get port name from directory
+                // Get common name from directory
                 searcher.PropertiesToLoad.Add("cn");
 
                 SearchResult result = searcher.FindOne();
-                string name = "";
                 using DirectoryEntry item = result.GetDirectoryEntry();
                 item.Properties["sAMAccountName"].Value = objUser.UserName;
 
@@ -136,12 +134,10 @@ namespace GardaDex
                     item.Properties["mail"].Value = objUser.Email;
                 if (objUser.FirstName != null && objUser.FirstName != "")
                 {
-                    name = name + objUser.FirstName + " ";
                     item.Properties["givenName"].Value = objUser.FirstName;
                 }
                 if (objUser.LastName != null && objUser.LastName != "")
                 {
-                    name = name + objUser.LastName;
                     item.Properties["sn"].Value = objUser.LastName;
                 }
                 if (objUser.Phone1 != null && objUser.Phone1 != "") 
@@ -154,7 +150,6 @@ namespace GardaDex
                 //It also helps release memory.
                 item.Close();
 
-                portName = result.Path;
                 strUserName = (string)result.Properties["cn"][0];
                 return true;
             }
@@ -279,7 +274,6 @@ namespace GardaDex
             string strLdapPath = adm.LdapPath1 + "\\";
             string strAdmPass = adm.AdPass;
             VELDATIX_User objUser = new VELDATIX_User();
-            string portName = "";
             string strUserName = "";
             string path = strLdapPath + adm.AdUser;
 
@@ -291,7 +285,7 @@ namespace GardaDex
             // Select the record given the Username
             searcher.Filter = "(SAMAccountName=" + EscapeLdapFilterValue(Username) + ")";
 
-            // Get port name from directory
+            // Get common name from directory
             searcher.PropertiesToLoad.Add("cn");
 
             SearchResult result = searcher.FindOne();
@@ -309,7 +303,6 @@ namespace GardaDex
             //It also helps release memory.
             item.Close();
 
-            portName = result.Path;
             strUserName = (string)result.Properties["cn"][0];
             return objUser;
         }
@@ -362,11 +355,9 @@ namespace GardaDex
         public bool AuthenticateUserAD(VELDATIX_Adm adm, String username, String pwd)
         {
             // With help from http://stackoverflow.com/questions/131884/example-for-accessing-active-directory-in-c
-            String dlPath = adm.LdapPath1 + "\\";
+            String strLdapPath = adm.LdapPath1 + "\\";
 
-            // Load Active Directory ports
-            string portName = "";
-            String path = dlPath + username; // username includes domain\\username   
+            String path = strLdapPath + username; // username includes domain\\username   
             String strUserName;
 
             // Create a Searcher
@@ -379,7 +370,7 @@ namespace GardaDex
                 // Select the record given the Username
                 searcher.Filter = "(SAMAccountName=" + EscapeLdapFilterValue(username) + ")";
 
-                // Get port name from directory
+                // Get common name from directory
                 searcher.PropertiesToLoad.Add("cn");
 
                 SearchResult result = searcher.FindOne();
@@ -389,7 +380,6 @@ namespace GardaDex
                     return false;
                 }
 
-                portName = result.Path;
                 strUserName = (string)result.Properties["cn"][0];
             }
             catch (Exception exp)
@@ -499,8 +489,7 @@ namespace GardaDex
             {
                 sb.Append(b.ToString("x2").ToLower());
             }
-            string m = sb.ToString();
-            return m;
+            return sb.ToString();
         }
 
         //WINDOWS ADMINISTRATOR
@@ -539,7 +528,6 @@ namespace GardaDex
             string strAdmPass = objAdm.AdPass;
             string strLdapPath = objAdm.LdapPath1;
             string Username = objUser.UserName;
-            string portName;
             string path = strLdapPath + "\\" + strAdmUser;
 
             try
@@ -550,7 +538,7 @@ namespace GardaDex
                 // Select the record given the Username
                 searcher.Filter = "(SAMAccountName=" + EscapeLdapFilterValue(Username) + ")";
 
-                // Get port name from directory
+                // Get common name from directory
                 searcher.PropertiesToLoad.Add("cn");
                 SearchResult result = searcher.FindOne();
                 using DirectoryEntry item = result.GetDirectoryEntry();
@@ -563,7 +551,6 @@ namespace GardaDex
                 //It also helps release memory.
                 item.Close();
 
-                portName = result.Path;
                 String strUserName = (string)result.Properties["cn"][0];
 
                 return true;
